@@ -27,7 +27,7 @@ public partial class App : Application
 	private void Execute(string[] args)
 	{
 		var selfPath = Assembly.GetExecutingAssembly().Location;
-		var buffer = new StringBuilder();
+		var buffer = new StringBuilder(260);
 		_ = NativeMethods.GetStartupFolderPath(buffer);
 		var startInfo = new ProcessStartInfo(CreateTargetPath(selfPath, buffer.ToString())) {
 			Arguments = ArgQuoter.JoinArguments(args),
